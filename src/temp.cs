@@ -460,6 +460,21 @@ public class LevelControl : MonoBehaviour
 	private GameObject ballIndex;
 	private GameObject[] theLights;
 	public static bool isReadyToPlay;
+	public static AudioClip ball_onRedHoopSound;
+	public static AudioClip ball_onBlueHoopSound;
+	public static AudioClip ball_onRampSound;
+	public static AudioClip ball_onPlayerHitSound;
+	public static AudioClip ball_onOtherSound;
+	public static AudioClip ball_bounce;
+	public static AudioClip ball_ballCollision;
+	public static AudioClip scoreSound;
+	public static AudioSource ruleBreakSound;
+	public static AudioSource goalSound;
+	public static GameObject indicator;
+	public static GameObject indicator_hand;
+	public static Vector3 lastCheckPoint;
+	public static int currentCheckPoint;
+	public static float mod;
 
 	public virtual void Start () {}
 
@@ -476,6 +491,10 @@ public class LevelControl : MonoBehaviour
 	public virtual void UniteMeshes () {}
 
 	public virtual void GetIndexFromName () {}
+
+	public static void GoalSoundPlay () {
+		goalSound.Play();
+	}
 
 	public virtual void Main () {}
 }
@@ -522,6 +541,16 @@ public class MusicPlayer : MonoBehaviour
 public class Shell : MonoBehaviour
 {
 	public virtual void Main () {}
+}
+
+[System.Serializable]
+public class TableControl : MonoBehaviour
+{
+}
+
+[System.Serializable]
+public class TileControl : MonoBehaviour
+{
 }
 
 [System.Serializable]

@@ -15,7 +15,7 @@ public class BallControl : MonoBehaviour {
 	public AudioClip lowRollSound;
 	public bool isOnRamp;
 	private float velMag;
-	private float maxVol;
+	private float maxVol = 1.0f;
 	private float m;
 	private bool wasPlaying;
 	private int state;
