@@ -63,16 +63,23 @@ public class BallControlTests {
 
 	[Fact]
 	public void HitSoundsFollowTheTag(){
-		Assert.Equal("Ball plays ball_onPlayerHitSound at volume 0.8\n"
-			+ "RuleBreak plays ruleBreakSound at volume 1\n"
-			+ "Ball plays ball_ballCollision at volume 0.8\n" + NoChange
-			+ "Ball plays ball_onOtherSound at volume 0.8\n"
-			+ "RuleBreak plays ruleBreakSound at volume 1\n"
-			+ "Ball plays ball_ballCollision at volume 0.8\n" + NoChange
-			+ "Ball plays ball_bounce at volume 0.8\n"
-			+ "RuleBreak plays ruleBreakSound at volume 1\n"
-			+ "Ball plays ball_ballCollision at volume 0.8\n" + NoChange,
+		Assert.Equal("Ball plays ball_onPlayerHitSound at volume 0.8\n" + NoChange
+			+ "Ball plays ball_onOtherSound at volume 0.8\n" + NoChange
+			+ "Ball plays ball_bounce at volume 0.8\n" + NoChange,
 			Run("Player2", "Player1:0:1.2:2", "Wall:0:1.2:2", "BlueHoop:0:1.2:2"));
+	}
+
+	[Fact]
+	public void RampPlaysItsSoundUnlessItIsTheBeamRamp(){
+		BallControl ball = Program.Scene("Player1");
+		Collision ramp = Program.Touch("Ramp", 0f, 1.2f);
+		ramp.contacts[0].point.z = 7f;
+		ramp.contacts[0].normal = new Vector3(0f, 0.8f, -0.6f);
+		GlobalControl.rampName = "Ramp";
+		Assert.Equal("Ball plays ball_onRampSound at volume 0.8\n" + NoChange, Output(() => Program.Hit(ball, ramp, 2f)));
+		GlobalControl.rampName = "BeamRamp";
+		Assert.Equal("Ball plays ball_onOtherSound at volume 0.8\n" + NoChange, Output(() => Program.Hit(ball, ramp, 2f)));
+		GlobalControl.rampName = null;
 	}
 
 	[Fact]
@@ -88,12 +95,16 @@ public class BallControlTests {
 	}
 
 	[Fact]
-	public void Player1BreaksTheRuleOnlyOnItsOwnTag(){
+	public void APlayerBreaksTheRuleOnlyOnItsOwnTag(){
 		Assert.Equal("Ball plays ball_bounce at volume 0.8\n"
 			+ "Ball plays ball_ballCollision at volume 0.8\n"
 			+ "RuleBreak plays ruleBreakSound at volume 1\n" + NoChange
 			+ "Ball plays ball_bounce at volume 0.8\n" + NoChange,
 			Run("Player1", "Player1:0:1.2:2", "Player2:0:1.2:2"));
+		Assert.Equal("Ball plays ball_bounce at volume 0.8\n"
+			+ "RuleBreak plays ruleBreakSound at volume 1\n"
+			+ "Ball plays ball_ballCollision at volume 0.8\n" + NoChange,
+			Run("Player2", "Player2:0:1.2:2"));
 	}
 
 	[Fact]

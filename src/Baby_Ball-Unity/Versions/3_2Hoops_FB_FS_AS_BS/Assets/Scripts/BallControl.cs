@@ -53,6 +53,7 @@ public class BallControl : MonoBehaviour {
 		contacts = new ContactPoint[collInfo.contacts.Length];
 		contacts = collInfo.contacts;
 		  foreach(var contact in contacts){
+			this.contact = contact;
 			impactvel = Mathf.Abs(contact.point.y);
 			if(impactvel > theVolume && myRigidbody.velocity.z > -1){
 				if(!isInGame){
@@ -82,7 +83,7 @@ public class BallControl : MonoBehaviour {
 				LevelControl.lastCheckPoint = new Vector3(collInfo.collider.gameObject.transform.position.x,0f,0f);
 				LevelControl.currentCheckPoint += 1;
 				LevelControl.GoalSoundPlay();
-			}else if(contact.normal.y >= 12.0f && (contact.point.z > 6.25) && GlobalControl.rampName != "BeamRamp"){
+			}else if(contact.normal.y >= 0.12f && (contact.point.z > 6.25) && GlobalControl.rampName != "BeamRamp"){
 				// hit the ramp
 				GetComponent<AudioSource>().PlayOneShot(LevelControl.ball_onRampSound,theVolume);
 			}else if(GlobalControl.currentTag == "Player2" && collInfo.collider.tag == "Player1"){
@@ -107,7 +108,7 @@ public class BallControl : MonoBehaviour {
 				GetComponent<AudioSource>().PlayOneShot(LevelControl.ball_ballCollision,theVolume);
 				LevelControl.ruleBreakSound.Play();
 				break;
-			}else if(GlobalControl.currentTag != "Player1"){
+			}else if(GlobalControl.currentTag == collInfo.collider.tag && GlobalControl.currentTag != "Player1"){
 				LevelControl.ruleBreakSound.Play();
 				GetComponent<AudioSource>().PlayOneShot(LevelControl.ball_ballCollision,theVolume);
 				break;
