@@ -49,10 +49,7 @@ public class BallControl : MonoBehaviour {
 	}
 	
 	public virtual void OnCollisionEnter(Collision collInfo){
-		ContactPoint[] contacts;
-		contacts = new ContactPoint[collInfo.contacts.Length];
-		contacts = collInfo.contacts;
-		  foreach(var contact in contacts){
+		foreach(var contact in collInfo.contacts){
 			this.contact = contact;
 			impactvel = Mathf.Abs(contact.point.y);
 			if(impactvel > theVolume && myRigidbody.velocity.z > -1){
